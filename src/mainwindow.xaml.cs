@@ -32,6 +32,7 @@ namespace VELROVO.ExcelBeamerBrowser
 		public MainWindow()
 		{
 			this.InitializeComponent();
+			this.browser.Margin = new Thickness(0, 0, -MarginToRemoveFromRight, -MarginToRemoveFromBottom);
 			#region Set the DataContext of this window to this object to be able to bind to public properties and fields and fill the CommandBinding collection
 			// Bindings in the XAML resolve against this window, so its public static members are
 			// reachable there.
