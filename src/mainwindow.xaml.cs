@@ -60,10 +60,10 @@ namespace VELROVO.ExcelBeamerBrowser
 			}
 			else
 			{
-				// Maximizing before removing the border makes the window cover the taskbar area as
+				// Removing the border before maximizing makes the window cover the taskbar area as
 				// well.
-				WindowState = WindowState.Maximized;
 				WindowStyle = WindowStyle.None;
+				WindowState = WindowState.Maximized;
 			}
 
 			//Mark this command handled
