@@ -63,13 +63,13 @@ namespace VELROVO.ExcelBeamerBrowser
 		static private bool TryStartServiceIfNotYetStarted()
 		{
 			//It will be opened now:
-			ServiceHost serviceHostFactory = new ServiceHost(typeof(ShowWebpageService), new Uri[] { });
+			ServiceHost serviceHost = new ServiceHost(typeof(ShowWebpageService), new Uri[] { });
 			bool openedNew = true;
 			try
 			{
 				// Open fails with AddressAlreadyInUseException when another copy already listens
 				// on the configured address; that is how a second launch is detected.
-				serviceHostFactory.Open();
+				serviceHost.Open();
 				Trace.TraceInformation("Opened service host to show webpages.");
 			}
 			catch (AddressAlreadyInUseException)
